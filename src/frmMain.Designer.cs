@@ -42,6 +42,18 @@ namespace SignIt
         private System.Windows.Forms.Button btnBridaRixContact;
         private System.Windows.Forms.Label lblTitle1;
         private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.MainMenu mainMenu1;
+        private System.Windows.Forms.MenuItem mnuItemSettings;
+        private System.Windows.Forms.MenuItem mnuItemUserGuide;
+        private System.Windows.Forms.MenuItem mnuItemCommonErrors;
+        private System.Windows.Forms.MenuItem mnuItemWhatsNew;
+        private System.Windows.Forms.MenuItem mnuItemRmote;
+        private System.Windows.Forms.MenuItem mnuItemContactSupport;
+        private System.Windows.Forms.MenuItem menuItemNetHamishpatWeb;
+        private System.Windows.Forms.MenuItem menuItemNetHamishpatPDF;
+        private System.Windows.Forms.MenuItem mnuItemSitesUseApp;
+        private System.Windows.Forms.MenuItem menuItemContactUS;
+        private System.Windows.Forms.MenuItem menuItemAboutApp;
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -101,6 +113,18 @@ namespace SignIt
             this.lblIntro = new System.Windows.Forms.Label();
             this.lblTitle1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
+            this.mainMenu1 = new System.Windows.Forms.MainMenu(this.components);
+            this.mnuItemSettings = new System.Windows.Forms.MenuItem();
+            this.mnuItemUserGuide = new System.Windows.Forms.MenuItem();
+            this.mnuItemCommonErrors = new System.Windows.Forms.MenuItem();
+            this.mnuItemWhatsNew = new System.Windows.Forms.MenuItem();
+            this.mnuItemRmote = new System.Windows.Forms.MenuItem();
+            this.mnuItemContactSupport = new System.Windows.Forms.MenuItem();
+            this.menuItemNetHamishpatWeb = new System.Windows.Forms.MenuItem();
+            this.menuItemNetHamishpatPDF = new System.Windows.Forms.MenuItem();
+            this.mnuItemSitesUseApp = new System.Windows.Forms.MenuItem();
+            this.menuItemContactUS = new System.Windows.Forms.MenuItem();
+            this.menuItemAboutApp = new System.Windows.Forms.MenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.Logo)).BeginInit();
             this.pnlButtons.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();
@@ -270,6 +294,7 @@ namespace SignIt
             this.button3.TabIndex = 9;
             this.toolTip1.SetToolTip(this.button3, "יציאה");
             this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // Logo
             // 
@@ -549,6 +574,87 @@ namespace SignIt
             this.label2.Text = "תוכנה לחתימה מרובת מסמכים";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
+            // mainMenu1
+            // 
+            this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.mnuItemSettings,
+            this.mnuItemUserGuide,
+            this.mnuItemCommonErrors,
+            this.mnuItemWhatsNew,
+            this.mnuItemRmote,
+            this.mnuItemContactSupport,
+            this.menuItemNetHamishpatWeb,
+            this.menuItemNetHamishpatPDF,
+            this.mnuItemSitesUseApp,
+            this.menuItemContactUS,
+            this.menuItemAboutApp});
+            // 
+            // mnuItemSettings
+            // 
+            this.mnuItemSettings.Index = 0;
+            this.mnuItemSettings.Text = "הגדרות מערכת";
+            this.mnuItemSettings.Click += new System.EventHandler(this.mnuItemSettings_Click);
+            // 
+            // mnuItemUserGuide
+            // 
+            this.mnuItemUserGuide.Index = 1;
+            this.mnuItemUserGuide.Text = "מדריך משתמש";
+            this.mnuItemUserGuide.Click += new System.EventHandler(this.mnuItemUserGuide_Click);
+            // 
+            // mnuItemCommonErrors
+            // 
+            this.mnuItemCommonErrors.Index = 2;
+            this.mnuItemCommonErrors.Text = "תקלות נפוצות";
+            this.mnuItemCommonErrors.Click += new System.EventHandler(this.mnuItemCommonErrors_Click);
+            // 
+            // mnuItemWhatsNew
+            // 
+            this.mnuItemWhatsNew.Index = 3;
+            this.mnuItemWhatsNew.Text = "מה חדש";
+            this.mnuItemWhatsNew.Click += new System.EventHandler(this.mnuItemWhatsNew_Click);
+            // 
+            // mnuItemRmote
+            // 
+            this.mnuItemRmote.Index = 4;
+            this.mnuItemRmote.Text = "עזרה מרחוק";
+            this.mnuItemRmote.Click += new System.EventHandler(this.mnuItemRmote_Click);
+            // 
+            // mnuItemContactSupport
+            // 
+            this.mnuItemContactSupport.Index = 5;
+            this.mnuItemContactSupport.Text = "פנה אלינו לתמיכה";
+            this.mnuItemContactSupport.Click += new System.EventHandler(this.mnuItemContactSupport_Click);
+            // 
+            // menuItemNetHamishpatWeb
+            // 
+            this.menuItemNetHamishpatWeb.Index = 6;
+            this.menuItemNetHamishpatWeb.Text = "נט המשפט";
+            this.menuItemNetHamishpatWeb.Click += new System.EventHandler(this.menuItemNetHamishpatWeb_Click);
+            // 
+            // menuItemNetHamishpatPDF
+            // 
+            this.menuItemNetHamishpatPDF.Index = 7;
+            this.menuItemNetHamishpatPDF.Text = "מידע על נט המשפט";
+            this.menuItemNetHamishpatPDF.Click += new System.EventHandler(this.menuItemNetHamishpatPDF_Click);
+            // 
+            // mnuItemSitesUseApp
+            // 
+            this.mnuItemSitesUseApp.Index = 8;
+            this.mnuItemSitesUseApp.Text = "אתרים המשתמשים בתוכנה";
+            this.mnuItemSitesUseApp.Click += new System.EventHandler(this.mnuItemSitesUseApp_Click);
+            // 
+            // menuItemContactUS
+            // 
+            this.menuItemContactUS.Index = 9;
+            this.menuItemContactUS.Text = "צור קשר";
+            this.menuItemContactUS.Click += new System.EventHandler(this.menuItemContactUS_Click);
+            // 
+            // menuItemAboutApp
+            // 
+            this.menuItemAboutApp.Index = 10;
+            this.menuItemAboutApp.Text = "אודות המערכת";
+            this.menuItemAboutApp.Click += new System.EventHandler(this.menuItemAboutApp_Click);
+            // 
             // frmMain
             // 
             this.AllowDrop = true;
@@ -583,6 +689,7 @@ namespace SignIt
             this.HelpButton = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
+            this.Menu = this.mainMenu1;
             this.Name = "frmMain";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+
+namespace SignIt.Classes
+{
+    public static class SettingUtils
+    {
+        //the desktop folder that SetInitialDirs saves into, and the source and target folders
+        public static void CreateDesktopFolders()
+        {
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "חתומים"));
+            foreach (string key in new[] { "Directory.Source", "Directory.Target" })
+                if (ConfigurationManager.AppSettings[key] != "")
+                    Directory.CreateDirectory(ConfigurationManager.AppSettings[key]);
+        }
+
+        //the program's configuration written, and appSettings read anew
+        public static void SaveSettings(IDictionary<string, string> settings)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            foreach (KeyValuePair<string, string> setting in settings)
+                config.AppSettings.Settings[setting.Key].Value = setting.Value;
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+    }
+}
