@@ -144,6 +144,7 @@ namespace SignIt
             // 
             this.numFileSize.Location = new System.Drawing.Point(150, 193);
             this.numFileSize.Name = "numFileSize";
+            this.numFileSize.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numFileSize.Size = new System.Drawing.Size(80, 20);
             this.numFileSize.TabIndex = 5;
             this.numFileSize.Maximum = new decimal(new int[] {

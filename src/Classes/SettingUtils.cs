@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Reflection;
 
 namespace SignIt.Classes
 {
@@ -24,6 +25,9 @@ namespace SignIt.Classes
                 config.AppSettings.Settings[setting.Key].Value = setting.Value;
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            //Mono's RefreshSection does nothing: there its cached configuration is dropped, so the next read loads the file
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
         }
     }
 }
