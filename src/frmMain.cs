@@ -84,7 +84,7 @@ namespace SignIt
                 {
 
                     var msg = "בחרת " + openFileForSign.FileNames.Length.ToString() + @" קבצים לחתימה, הקבצים יחתמו וישמרו בתיקייה " + ConfigurationManager.AppSettings["Directory.Target"];
-                    if (DialogResult.No == MessageBox.Show(this, msg,
+                    if (DialogResult.Yes != MessageBox.Show(this, msg,
                         "חתימת מספר מסמכים במקביל", MessageBoxButtons.YesNoCancel,
                                        MessageBoxIcon.None, MessageBoxDefaultButton.Button1,
                                        MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading))
@@ -94,18 +94,19 @@ namespace SignIt
                     lblFileName1.Visible = true;
 
                     Application.UseWaitCursor = true;
+                    int nSaved = 0;
                     foreach (var file in openFileForSign.FileNames)
                     {
                         lblStatus1.Text = "מכין קובץ לחתימה";
                         lblFileName1.Text = file;
                         Application.DoEvents();
-                        OpenFileForSignAndAutoSave(file);
+                        if (OpenFileForSignAndAutoSave(file)) nSaved++;
                         lblStatus1.Text = "קובץ נחתם בהצלחה";
                     }
                     Application.UseWaitCursor = false;
                     lblStatus1.Text = "חתימת קובץ/ים הסתיימה בהצלחה";
 
-                    var msg2 = "נחתמו בהצלחה " + openFileForSign.FileNames.Length.ToString() + " קבצים";
+                    var msg2 = "נחתמו בהצלחה " + nSaved.ToString() + " קבצים מתוך " + openFileForSign.FileNames.Length.ToString();
                     MessageBox.Show(msg2);
                     Utils.CheckRestoreDefaultFileSize();
                 }
@@ -154,7 +155,7 @@ namespace SignIt
                     {
                         lblStatus1.Text = "קובץ נמצא מתאים להמרה";
                         var ext = System.IO.Path.GetExtension(FileToSign);
-                        FilePathToOfficeConvert = fileToSign.Replace(ext, ".pdf");
+                        FilePathToOfficeConvert = System.IO.Path.ChangeExtension(fileToSign, ".pdf");
                         lblStatus1.Text = "ממיר קובץ ל PDF";
                         OfficeUtils.ConvertToPdf(fileToSign, FilePathToOfficeConvert);
                         lblStatus1.Text = "סיים המרה ל PDF";
@@ -188,6 +189,7 @@ namespace SignIt
 
             lblStatus1.Text = "חתימה דיגיטלית הסתיימה";
 
+            bool saved = false;
             if (xd != null)
             {
                 lblStatus1.Text = "מכין קובץ לשמירה";
@@ -197,8 +199,6 @@ namespace SignIt
                     ofn = ofn.Replace(fi.Extension, ".pdf");
 
                 var targetFile = string.Format(@"{0}\{1}.sgn", TargetDir, ofn);
-                try { if (System.IO.File.Exists(targetFile)) System.IO.File.Delete((targetFile)); }
-                catch { }
 
                 saveFileDialog1.InitialDirectory = TargetDir;
                 saveFileDialog1.FileName = targetFile;
@@ -224,13 +224,15 @@ namespace SignIt
                                 sn = string.Format(@"{0}{1}", sn, sfe);
                             }
                         }
-                        XmlTextWriter objXmlTextWriter = new XmlTextWriter(sn, new UTF8Encoding(false));
-                        xd.WriteTo(objXmlTextWriter);
-                        objXmlTextWriter.Close();
+                        try { if (System.IO.File.Exists(sn)) System.IO.File.Delete((sn)); }
+                        catch { }
+                        using (XmlTextWriter objXmlTextWriter = new XmlTextWriter(sn, new UTF8Encoding(false)))
+                            xd.WriteTo(objXmlTextWriter);
 
                         env = new Signitdll.signTools.Envelope();
                         env = Signitdll.signTools.load(sn);
                         enableButtons();
+                        saved = true;
                     }
                     catch
                     {
@@ -241,10 +243,11 @@ namespace SignIt
                     }
                 }
                 Utils.CheckRestoreDefaultFileSize();
-                lblStatus1.Text = "תהליך חתימה קובץ הסתיים בהצלחה ";
+                if (saved)
+                    lblStatus1.Text = "תהליך חתימה קובץ הסתיים בהצלחה ";
                 this.Height += 350;
             }
-            return true;
+            return saved;
         }
 
         public bool OpenFileForSignAndAutoSave(string FileToSign)
@@ -284,15 +287,14 @@ namespace SignIt
                 try { if (System.IO.File.Exists(targetFile)) System.IO.File.Delete((targetFile)); }
                 catch { }
 
-                XmlTextWriter objXmlTextWriter = new XmlTextWriter(targetFile, new UTF8Encoding(false));
-                xd.WriteTo(objXmlTextWriter);
-                objXmlTextWriter.Close();
+                using (XmlTextWriter objXmlTextWriter = new XmlTextWriter(targetFile, new UTF8Encoding(false)))
+                    xd.WriteTo(objXmlTextWriter);
 
                 env = new Signitdll.signTools.Envelope();
                 env = Signitdll.signTools.load(targetFile);
                 enableButtons();
             }
-            return true;
+            return xd != null;
         }
 
         public void btnValidate_Click(object sender, EventArgs e)
@@ -383,8 +385,9 @@ namespace SignIt
                 saveFileDialog1.FileName = file;
                 saveFileDialog1.OverwritePrompt = true;
 
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                    System.IO.File.WriteAllBytes(saveFileDialog1.FileName, Convert.FromBase64String(base64));
+                if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
+                System.IO.File.WriteAllBytes(saveFileDialog1.FileName, Convert.FromBase64String(base64));
                 frmFilePreview frmPreview = new frmFilePreview();
                 frmPreview.src = saveFileDialog1.FileName;
                 frmPreview.ShowDialog();
@@ -475,7 +478,7 @@ namespace SignIt
                 return;
             }
             var msg = "בחרת " + data.Length.ToString() + @" קבצים לחתימה, הקבצים יחתמו וישמרו בתיקייה " + ConfigurationManager.AppSettings["Directory.Target"];
-            if (DialogResult.No == MessageBox.Show(this, msg,
+            if (DialogResult.Yes != MessageBox.Show(this, msg,
                          "חתימת מספר מסמכים במקביל", MessageBoxButtons.YesNoCancel,
                                         MessageBoxIcon.None, MessageBoxDefaultButton.Button1,
                                         MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading))
@@ -487,11 +490,12 @@ namespace SignIt
             {
                 if (!System.IO.File.Exists(file))
                 {
-                    break;
+                    continue;
                 }
                 if (System.IO.Path.GetExtension(file) == (".sgn"))
                 {
                     MessageBox.Show("לצפייה בקובץ חתום יש לבחור בקובץ אחד בלבד");
+                    Application.UseWaitCursor = false;
                     return;
                 }
 
@@ -703,8 +707,11 @@ namespace SignIt
                 Utils.OpenProcess(ft, "");
 
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "אירעה שגיאה בפתיחת הקובץ.\n" + ex.Message, "ZENVIREN SignIt", MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+            }
         }
         private void GetCommonErrors()
         {
@@ -719,7 +726,11 @@ namespace SignIt
                 }
                 Utils.OpenProcess(ft, "");
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "אירעה שגיאה בפתיחת הקובץ.\n" + ex.Message, "ZENVIREN SignIt", MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+            }
         }
 
         private void timerTitleColor_Tick(object sender, EventArgs e)
@@ -795,28 +806,28 @@ namespace SignIt
 
         private void pnlButtons_Paint(object sender, PaintEventArgs e)
         {
-            Pen pn = new Pen(Color.FromArgb(255, 153, 0, 0), 4);
-            e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            using (Pen pn = new Pen(Color.FromArgb(255, 153, 0, 0), 4))
+                e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
 
             base.OnPaint(e);
         }
 
         private void btnOpenSignedDocument_Paint(object sender, PaintEventArgs e)
         {
-            Pen pn = new Pen(Color.FromArgb(255, 0, 0, 0), 2);
-            e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            using (Pen pn = new Pen(Color.FromArgb(255, 0, 0, 0), 2))
+                e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
         }
 
         private void btnSignDocument_Paint(object sender, PaintEventArgs e)
         {
-            Pen pn = new Pen(Color.FromArgb(255, 0, 0, 0), 2);
-            e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            using (Pen pn = new Pen(Color.FromArgb(255, 0, 0, 0), 2))
+                e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
         }
 
         private void btnContactUS_Paint(object sender, PaintEventArgs e)
         {
-            Pen pn = new Pen(Color.FromArgb(255, 0, 0, 0), 2);
-            e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            using (Pen pn = new Pen(Color.FromArgb(255, 0, 0, 0), 2))
+                e.Graphics.DrawRectangle(pn, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
         }
     }
 }

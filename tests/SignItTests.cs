@@ -129,12 +129,20 @@ public class SignItTests
     }
 
     [Fact]
-    public void SeveralFilesAreSignedIntoTheTargetFolderWithOneCertificateChoice()
+    public void SeveralDroppedFilesAreSignedIntoTheTargetFolderWithOneCertificateChoice()
     {
         var form = new frmMain();
         string a = NewFile("a.pdf", Pdf), b = NewFile("b.pdf", new byte[] { 1, 2, 3 });
-        var seen = Answer(() => { Assert.True(form.OpenFileForSignAndAutoSave(a)); Assert.True(form.OpenFileForSignAndAutoSave(b)); });
-        Assert.Single(seen);
+        var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { a, b }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+        Action dragDrop = () => typeof(frmMain).GetMethod("Form1_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, drop });
+
+        // Cancel in the question signs nothing
+        Answer(dragDrop, f => f.CancelButton?.PerformClick());
+        Assert.False(File.Exists(Signed(a)));
+
+        var seen = Answer(dragDrop);
+        Assert.Single(seen, s => s.StartsWith("Form: "));//the certificate picker
+        Assert.Contains("MessageBoxForm: נחתמו בהצלחה 2 קבצים מתוך 2", seen);
         foreach (var f in new[] { a, b })
         {
             var env = signTools.load(Signed(f));
@@ -214,6 +222,10 @@ public class SignItTests
         var env = signTools.load(Path.Combine(Work, "letter.pdf.sgn"));
         Assert.True(env.isValid());
         Assert.Equal("pdf", env.source.GetElementsByTagName("DocumentExtension")[0].InnerText);
+
+        // signing again, the save dialog cancelled: not signed, and the signed file already there stays
+        Answer(() => Assert.False(form.OpenFileForSignAndSave(Path.Combine(Work, "letter.pdf"))), f => f.Close());
+        Assert.True(signTools.load(Path.Combine(Work, "letter.pdf.sgn")).isValid());
     }
 
     [Fact]
