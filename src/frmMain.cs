@@ -224,8 +224,6 @@ namespace SignIt
                                 sn = string.Format(@"{0}{1}", sn, sfe);
                             }
                         }
-                        try { if (System.IO.File.Exists(sn)) System.IO.File.Delete((sn)); }
-                        catch { }
                         using (XmlTextWriter objXmlTextWriter = new XmlTextWriter(sn, new UTF8Encoding(false)))
                             xd.WriteTo(objXmlTextWriter);
 
