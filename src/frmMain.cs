@@ -112,8 +112,7 @@ namespace SignIt
                 }
                 else
                 {
-                    var c = OpenFileForSignAndSave(openFileForSign.FileName);
-                    if (c)
+                    if (OpenFileForSignAndSave(openFileForSign.FileName))
                     {
                         Utils.CheckRestoreDefaultFileSize();
                         enableButtons();
@@ -124,15 +123,12 @@ namespace SignIt
 
 
 
-        public bool OpenFileForSignAndSave(string FileToSign)
+        public bool OpenFileForSignAndSave(string fileToSign)
         {
-            SetInitialDirs(FileToSign);
-            bool b = false;
-            bool.TryParse(ConfigurationManager.AppSettings["Directory.ConvertToPDF"].ToString(), out b);
+            SetInitialDirs(fileToSign);
 
             //*1   convert file to pdf if needed*//
-            var fileToSign = FileToSign;
-            var FilePathToOfficeConvert = FileToSign;
+            var FilePathToOfficeConvert = fileToSign;
 
             System.IO.FileInfo fi = new System.IO.FileInfo(fileToSign);
             if (!Utils.ValidateFileSize(fileToSign))
@@ -151,10 +147,9 @@ namespace SignIt
                 case ".doc":
                 case ".docx":
                 case ".rtf":
-                    if (b)
+                    if (ConvertToPDF)
                     {
                         lblStatus1.Text = "קובץ נמצא מתאים להמרה";
-                        var ext = System.IO.Path.GetExtension(FileToSign);
                         FilePathToOfficeConvert = System.IO.Path.ChangeExtension(fileToSign, ".pdf");
                         lblStatus1.Text = "ממיר קובץ ל PDF";
                         OfficeUtils.ConvertToPdf(fileToSign, FilePathToOfficeConvert);
@@ -195,7 +190,7 @@ namespace SignIt
                 lblStatus1.Text = "מכין קובץ לשמירה";
                 // *2-save*//
                 var ofn = fi.Name;
-                if (b)
+                if (ConvertToPDF)
                     ofn = ofn.Replace(fi.Extension, ".pdf");
 
                 var targetFile = string.Format(@"{0}\{1}.sgn", TargetDir, ofn);
@@ -209,7 +204,7 @@ namespace SignIt
                     try
                     {
                         var sn = saveFileDialog1.FileName;
-                        if (b)
+                        if (ConvertToPDF)
                         {
                             if (!(sn.IndexOf("pdf.sgn") > 0))
                             {
@@ -248,13 +243,10 @@ namespace SignIt
             return saved;
         }
 
-        public bool OpenFileForSignAndAutoSave(string FileToSign)
+        public bool OpenFileForSignAndAutoSave(string fileToSign)
         {
-            SetInitialDirs(FileToSign);
-            string fileToSign = FileToSign;
-            string FilePathToOfficeConvert = FileToSign;
+            SetInitialDirs(fileToSign);
 
-            int mSize = int.Parse(System.Configuration.ConfigurationManager.AppSettings["FileSize.Value"]);
             System.IO.FileInfo fi = new System.IO.FileInfo(fileToSign);
             if (!Utils.ValidateFileSize(fileToSign))
                 return false;
@@ -272,7 +264,7 @@ namespace SignIt
             lblStatusColon.Visible = true;
             lblStatus1.Visible = true;
             lblStatus1.Text = "מתחיל לבצע חתימה דיגיטלית";
-            XmlDocument xd = Signitdll.signTools.signfileKeepCertificate(FilePathToOfficeConvert);
+            XmlDocument xd = Signitdll.signTools.signfileKeepCertificate(fileToSign);
             lblStatus1.Text = "חתימה דיגיטלית הסתיימה";
             if (xd != null)
             {
@@ -361,7 +353,6 @@ namespace SignIt
                 SignedXml sigXml = new SignedXml(env.source);
                 XmlNodeList nodeList = env.source.GetElementsByTagName("Signature");
                 sigXml.LoadXml((XmlElement)nodeList[0]);
-                XmlNode signature = nodeList[0];
 
                 Reference r = (Reference)sigXml.SignedInfo.References[0]; //get the file file
                 XmlNode package = env.source.SelectSingleNode("/DocumentEnvelope/SignaturePackage").FirstChild;
@@ -530,7 +521,6 @@ namespace SignIt
                 SignedXml sigXml = new SignedXml(env.source);
                 XmlNodeList nodeList = env.source.GetElementsByTagName("Signature");
                 sigXml.LoadXml((XmlElement)nodeList[0]);
-                XmlNode signature = nodeList[0];
 
                 Reference r = (Reference)sigXml.SignedInfo.References[0]; //get the file file
                 XmlNode package = env.source.SelectSingleNode("/DocumentEnvelope/SignaturePackage").FirstChild;
