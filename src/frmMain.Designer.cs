@@ -47,7 +47,7 @@ namespace SignIt
         private System.Windows.Forms.MenuItem mnuItemUserGuide;
         private System.Windows.Forms.MenuItem mnuItemCommonErrors;
         private System.Windows.Forms.MenuItem mnuItemWhatsNew;
-        private System.Windows.Forms.MenuItem mnuItemRmote;
+        private System.Windows.Forms.MenuItem mnuItemRemote;
         private System.Windows.Forms.MenuItem mnuItemContactSupport;
         private System.Windows.Forms.MenuItem menuItemNetHamishpatWeb;
         private System.Windows.Forms.MenuItem menuItemNetHamishpatPDF;
@@ -118,7 +118,7 @@ namespace SignIt
             this.mnuItemUserGuide = new System.Windows.Forms.MenuItem();
             this.mnuItemCommonErrors = new System.Windows.Forms.MenuItem();
             this.mnuItemWhatsNew = new System.Windows.Forms.MenuItem();
-            this.mnuItemRmote = new System.Windows.Forms.MenuItem();
+            this.mnuItemRemote = new System.Windows.Forms.MenuItem();
             this.mnuItemContactSupport = new System.Windows.Forms.MenuItem();
             this.menuItemNetHamishpatWeb = new System.Windows.Forms.MenuItem();
             this.menuItemNetHamishpatPDF = new System.Windows.Forms.MenuItem();
@@ -581,7 +581,7 @@ namespace SignIt
             this.mnuItemUserGuide,
             this.mnuItemCommonErrors,
             this.mnuItemWhatsNew,
-            this.mnuItemRmote,
+            this.mnuItemRemote,
             this.mnuItemContactSupport,
             this.menuItemNetHamishpatWeb,
             this.menuItemNetHamishpatPDF,
@@ -613,11 +613,11 @@ namespace SignIt
             this.mnuItemWhatsNew.Text = "מה חדש";
             this.mnuItemWhatsNew.Click += new System.EventHandler(this.mnuItemWhatsNew_Click);
             // 
-            // mnuItemRmote
+            // mnuItemRemote
             // 
-            this.mnuItemRmote.Index = 4;
-            this.mnuItemRmote.Text = "עזרה מרחוק";
-            this.mnuItemRmote.Click += new System.EventHandler(this.mnuItemRmote_Click);
+            this.mnuItemRemote.Index = 4;
+            this.mnuItemRemote.Text = "עזרה מרחוק";
+            this.mnuItemRemote.Click += new System.EventHandler(this.mnuItemRemote_Click);
             // 
             // mnuItemContactSupport
             // 

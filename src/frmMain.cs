@@ -27,9 +27,9 @@ namespace SignIt
         public frmMain()
         {
             InitializeComponent();
-            bool b = false;
-            bool.TryParse(ConfigurationManager.AppSettings["Directory.CreateDirOnDesktop"], out b);
-            if (b) SignIt.Classes.SettingUtils.CreateDesktopFolders();
+            bool createDirOnDesktop = false;
+            bool.TryParse(ConfigurationManager.AppSettings["Directory.CreateDirOnDesktop"], out createDirOnDesktop);
+            if (createDirOnDesktop) SignIt.Classes.SettingUtils.CreateDesktopFolders();
             SetInitialDirs();
 
             var Title = string.Format("ZENVIREN-{0} v{1}", Application.ProductName, Application.ProductVersion);
@@ -311,8 +311,8 @@ namespace SignIt
                 if (openSignedFile.ShowDialog() == DialogResult.OK)
                 {
                     string src = openSignedFile.FileName;
-                    var extenstion = System.IO.Path.GetExtension(src).ToLower();
-                    if (extenstion != ".sgn")
+                    var extension = System.IO.Path.GetExtension(src).ToLower();
+                    if (extension != ".sgn")
                     {
 
                         MessageBox.Show(this, "סוג הקובץ אינו נתמך לצפייה.\nסוג קןבץ: " + System.IO.Path.GetExtension(src), "Error", MessageBoxButtons.OK,
@@ -614,15 +614,15 @@ namespace SignIt
 
         private void btnAbout_Click(object sender, EventArgs e)
         {
-            string ft = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), "Zenviren_SignIt_V2_Help.doc");
-            string tf = @"http://download.bridarix.example/files/Forms/Zenviren_SignIt_V2_Help.doc";
-            if (!System.IO.File.Exists(ft))
+            string tempFile = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), "Zenviren_SignIt_V2_Help.doc");
+            string url = @"http://download.bridarix.example/files/Forms/Zenviren_SignIt_V2_Help.doc";
+            if (!System.IO.File.Exists(tempFile))
             {
 
-                System.Net.WebClient Client1 = new System.Net.WebClient();
-                Client1.DownloadFile(tf, ft);
+                System.Net.WebClient client = new System.Net.WebClient();
+                client.DownloadFile(url, tempFile);
             }
-            Utils.OpenProcess(ft, "");
+            Utils.OpenProcess(tempFile, "");
         }
 
         private void btnSettings_Click(object sender, EventArgs e)
@@ -655,13 +655,12 @@ namespace SignIt
                 {
                     return;
                 }
-                var ft = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), "AA_v3.5.exe");
-                if (!System.IO.File.Exists(ft))
+                var tempFile = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), "AA_v3.5.exe");
+                if (!System.IO.File.Exists(tempFile))
                 {
-                    byte[] bb = SignIt.Properties.Resources.AnyDesk;
-                    System.IO.File.WriteAllBytes(ft, bb);
+                    System.IO.File.WriteAllBytes(tempFile, SignIt.Properties.Resources.AnyDesk);
                 }
-                Utils.OpenProcess(ft, "");
+                Utils.OpenProcess(tempFile, "");
 
             }
             catch (Exception ex)
@@ -688,11 +687,11 @@ namespace SignIt
 
 
                 string Filename = string.Format("ZENVIREN-{0} v{1}.pdf", Application.ProductName, Application.ProductVersion);
-                var ft = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), Filename);
-                string tf = @"http://www.bridarix.example/wp-content/Software/Docs/ZENVIREN-SignIt.pdf";
-                System.Net.WebClient Client1 = new System.Net.WebClient();
-                Client1.DownloadFile(tf, ft);
-                Utils.OpenProcess(ft, "");
+                var tempFile = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), Filename);
+                string url = @"http://www.bridarix.example/wp-content/Software/Docs/ZENVIREN-SignIt.pdf";
+                System.Net.WebClient client = new System.Net.WebClient();
+                client.DownloadFile(url, tempFile);
+                Utils.OpenProcess(tempFile, "");
 
             }
             catch (Exception ex)
@@ -705,14 +704,14 @@ namespace SignIt
         {
             try
             {
-                var ft = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), "תקלות נפוצות.pdf");
-                string tf = @"http://download.bridarix.example/files/Docs/CommonErrors.pdf";
-                if (!System.IO.File.Exists(ft))
+                var tempFile = string.Format(@"{0}\{1}", System.IO.Path.GetTempPath(), "תקלות נפוצות.pdf");
+                string url = @"http://download.bridarix.example/files/Docs/CommonErrors.pdf";
+                if (!System.IO.File.Exists(tempFile))
                 {
-                    System.Net.WebClient Client1 = new System.Net.WebClient();
-                    Client1.DownloadFile(tf, ft);
+                    System.Net.WebClient client = new System.Net.WebClient();
+                    client.DownloadFile(url, tempFile);
                 }
-                Utils.OpenProcess(ft, "");
+                Utils.OpenProcess(tempFile, "");
             }
             catch (Exception ex)
             {
@@ -755,7 +754,7 @@ namespace SignIt
             GetCommonErrors();
         }
 
-        private void mnuItemRmote_Click(object sender, EventArgs e)
+        private void mnuItemRemote_Click(object sender, EventArgs e)
         {
             GetRemoteSupport();
         }
