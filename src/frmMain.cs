@@ -127,7 +127,7 @@ namespace SignIt
         {
             SetInitialDirs(fileToSign);
 
-            //*1   convert file to pdf if needed*//
+            //convert file to pdf if needed
             var FilePathToOfficeConvert = fileToSign;
 
             System.IO.FileInfo fi = new System.IO.FileInfo(fileToSign);
@@ -176,7 +176,7 @@ namespace SignIt
                     return false;
             }
 
-            //* 3 start signing file*//
+            //start signing file
 
             lblStatus1.Text = "מתחיל לבצע חתימה דיגיטלית";
 
@@ -188,7 +188,7 @@ namespace SignIt
             if (xd != null)
             {
                 lblStatus1.Text = "מכין קובץ לשמירה";
-                // *2-save*//
+                //save
                 var ofn = fi.Name;
                 if (ConvertToPDF)
                     ofn = ofn.Replace(fi.Extension, ".pdf");
@@ -354,7 +354,7 @@ namespace SignIt
                 XmlNodeList nodeList = env.source.GetElementsByTagName("Signature");
                 sigXml.LoadXml((XmlElement)nodeList[0]);
 
-                Reference r = (Reference)sigXml.SignedInfo.References[0]; //get the file file
+                Reference r = (Reference)sigXml.SignedInfo.References[0]; //get the file
                 XmlNode package = env.source.SelectSingleNode("/DocumentEnvelope/SignaturePackage").FirstChild;
                 XmlNamespaceManager nsmgr
                    = new XmlNamespaceManager(package.OwnerDocument.NameTable);
@@ -516,13 +516,13 @@ namespace SignIt
         {
             try
             {
-                //* Set the file in  the temp folder*// .
+                //set the file in the temp folder
 
                 SignedXml sigXml = new SignedXml(env.source);
                 XmlNodeList nodeList = env.source.GetElementsByTagName("Signature");
                 sigXml.LoadXml((XmlElement)nodeList[0]);
 
-                Reference r = (Reference)sigXml.SignedInfo.References[0]; //get the file file
+                Reference r = (Reference)sigXml.SignedInfo.References[0]; //get the file
                 XmlNode package = env.source.SelectSingleNode("/DocumentEnvelope/SignaturePackage").FirstChild;
                 XmlNamespaceManager nsmgr
                    = new XmlNamespaceManager(package.OwnerDocument.NameTable);
